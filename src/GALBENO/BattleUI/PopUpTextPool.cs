@@ -1,0 +1,8 @@
+using GALBENO.Utils;
+
+namespace GALBENO.BattleUI
+{
+    public class PopUpTextPool : MonoObjectPool<PopUpText>
+    {
+    }
+}
