@@ -26,7 +26,7 @@ namespace GALBENO.Managers
 
         public void LoadScene(SceneAsset toUnload, SceneAsset toLoad, Action loadFinishCallback, Action transitionFinsihCallback)
         {
-            LoadScene(toUnload.name, toLoad, loadFinishCallback, transitionFinsihCallback);
+            LoadScene(toUnload.SceneName, toLoad, loadFinishCallback, transitionFinsihCallback);
         }
 
         public void LoadScene(string toUnload, SceneAsset toLoad, Action loadFinishCallback, Action transitionFinsihCallback)

@@ -12,7 +12,7 @@ namespace Unity.VisualScripting.Generated.Aot
     /// would have no surviving type to live in.
     /// </summary>
     [UnityEngine.Scripting.Preserve]
-    public class AotStubs
+    public partial class AotStubs
     {
         /// <summary>
         /// Each method exists only so the ahead-of-time compiler sees these operator calls and
