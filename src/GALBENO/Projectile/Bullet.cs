@@ -66,7 +66,7 @@ namespace GALBENO.Projectile
                 (Vector2)(dirToBubble * _bubbleHomingSpeed + velByBubble),
                 ref _bubbleHomingAcc,
                 _bubbleHomingSmoothTime);
-            transform.Translate(_bubbleHomingVelocity * Time.deltaTime);
+            transform.Translate(_bubbleHomingVelocity * Time.deltaTime, Space.World);
         }
 
         /// <summary>

@@ -124,15 +124,13 @@ namespace GALBENO.Projectile
             switch (ProjectileAttributes.Trajectory)
             {
                 case TrajectoryType.Straight:
-                    // Translate in self space takes the world-space right vector as local, which
-                    // matches only while the projectile's rotation is identity.
-                    transform.Translate(transform.right * flightVelocity);
+                    transform.Translate(transform.right * flightVelocity, Space.World);
                     break;
 
                 case TrajectoryType.Sine:
                     var yVelocity = ProjectileAttributes.SineMagnitude * ProjectileAttributes.SineFrequency *
                                     Mathf.Cos(ProjectileAttributes.SineFrequency * Lifetime) * Time.deltaTime;
-                    transform.Translate(transform.right * flightVelocity + transform.up * yVelocity);
+                    transform.Translate(transform.right * flightVelocity + transform.up * yVelocity, Space.World);
                     break;
 
                 case TrajectoryType.Homing:
@@ -149,7 +147,7 @@ namespace GALBENO.Projectile
                         transform.Rotate(0f, 0f, angle);
                     }
 
-                    transform.Translate(transform.right * flightVelocity);
+                    transform.Translate(transform.right * flightVelocity, Space.World);
                     break;
 
                 case TrajectoryType.Locking:
