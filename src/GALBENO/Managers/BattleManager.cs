@@ -91,11 +91,8 @@ namespace GALBENO.Managers
             }
             else
             {
-                var currentLevel = Instantiate(_levels[_currentLevelIndex], transform);
+                var currentLevel = Instantiate(_levels[_currentLevelIndex++], transform);
                 currentLevel.StartLevel(NextLevel);
-                // Incremented after StartLevel, which only matters if a level called back at once;
-                // the index would still point at the same level then.
-                _currentLevelIndex++;
             }
         }
 
@@ -151,7 +148,7 @@ namespace GALBENO.Managers
             }
             // Unloads this battle scene and loads the battle scene again, which rebuilds all
             // battle state.
-            GameManager.Instance.LoadScene(this.gameObject.scene.name, GameManager.Instance.BattleScene, null, null);
+            GameManager.Instance.LoadScene(this.gameObject.scene.name, GameManager.Instance.BattleScene, () => Time.timeScale = 1, null);
         }
         
     }
