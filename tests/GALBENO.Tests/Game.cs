@@ -1,8 +1,10 @@
 using System.IO;
+using System.Linq;
 using GALBENO.Managers;
 using GALBENO.Player;
 using GALBENO.Start;
 using UnityEngine.StandIn;
+using UnityEngine.SceneManagement;
 using Xunit;
 
 [assembly: CollectionBehavior(DisableTestParallelization = true)]
@@ -25,6 +27,11 @@ namespace GALBENO.Tests
 
         public BattleManager Battle => BattleManager.Instance;
         public PlayerController Player => Battle.Player;
+
+        /// <summary>Every active component of a type in the loaded scenes, in hierarchy order.</summary>
+        public static T[] All<T>() =>
+            new[] { "Main", "Battle" }.Select(SceneManager.GetSceneByName).Where(scene => scene.isLoaded)
+                .SelectMany(scene => scene.GetRootGameObjects()).SelectMany(root => root.GetComponentsInChildren<T>()).ToArray();
 
         /// <summary>Runs commands as typed at the start and returns what they printed.</summary>
         public string Do(params string[] commands)
