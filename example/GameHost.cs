@@ -20,12 +20,16 @@ namespace GALBENO.Start
     {
         public const string Help = "Commands: wait SECONDS | press ACTION [X Y] | release ACTION | click Start|Pause|Restart|Exit | show | quit";
 
-        /// <summary>A fresh game: registers the scenes, loads Main and runs the first frame, which loads the battle.</summary>
+        /// <summary>
+        /// A fresh game: registers the scenes, loads Main and runs two frames: the first loads the battle, the second
+        /// starts its scripts, so the start screen is ready for the first command.
+        /// </summary>
         public static void Boot()
         {
             Engine.Reset();
             GameScenes.Register();
             SceneManager.LoadScene("Main");
+            Engine.Step();
             Engine.Step();
         }
 
