@@ -58,7 +58,12 @@ namespace UnityEngine
     {
         public Coroutine StartCoroutine(IEnumerator routine) => Engine.StartCoroutine(this, routine);
 
-        public void StopCoroutine(Coroutine routine) => Engine.StopCoroutine(routine);
+        public void StopCoroutine(Coroutine routine)
+        {
+            // As in Unity: a null routine is an error, not a no-op.
+            if (routine == null) throw new System.NullReferenceException("routine is null");
+            Engine.StopCoroutine(routine);
+        }
 
         public void StopAllCoroutines() => Engine.StopCoroutines(this);
 
