@@ -72,8 +72,9 @@ namespace GALBENO.Enemy.Actions
         protected override void OnStop()
         {
             base.OnStop();
-            // Stopping the action also stops the pattern so no more bullets are fired.
-            StopCoroutine(_bulletPatternCoroutine);
+            // Stopping the action also stops the pattern so no more bullets are fired. There is no
+            // pattern yet when a bad index or an instant pattern ends the action inside OnExecute.
+            if (_bulletPatternCoroutine != null) StopCoroutine(_bulletPatternCoroutine);
         }
     }
 }
