@@ -42,8 +42,11 @@ namespace GALBENO.Utils
                     return null;
                 }
 
+                // Instantiated from the prefab made inactive, so the copy's Awake and OnEnable
+                // first run when it is activated below, once.
+                _prefab.gameObject.SetActive(false);
                 obj = Instantiate(_prefab, parent);
-                obj.gameObject.SetActive(false);
+                _prefab.gameObject.SetActive(true);
                 obj.SetPool(this);
                 _instances.Add(obj);
             }
