@@ -325,7 +325,7 @@ namespace GALBENO.Start
             Enemy(duo, "Gunner", 2, 6, 0.8f, (UpgradeType.BubbleCapacityUp, UpgradeType.BulletNumberUp), 2,
                 Life(3, Tree("Gunner", Once(MoveTo(0.75f, 0.7f)), Act(ringFire), Act(Fire(pair, true))), 1200, 300, 12));
 
-            var fan = Pattern<ConeScatterPattern>("AimedFan", ("_numberOfShots", 7f), ("_coneDegree", 120f));
+            var fan = Pattern<ConeScatterPattern>("AimedFan", ("_numberOfShots", 7f), ("_coneDegree", 120f), ("_timeBetweenShots", 0.15f));
             var boss = Wave(root, "Wave 2-2", 1, 1, 0, true);
             var bossRing = Fire(ring);
             bossRing.specialProjectileIndex = 0;
