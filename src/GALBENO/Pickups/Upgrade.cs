@@ -49,7 +49,7 @@ namespace GALBENO.Pickups
             // Type is written out even on failure, but callers must check the return value.
             type = _type;
 
-            if (_flySpeed > 0)
+            if (_flySpeed > 0 || !enabled)
             {
                 return false;
             }
