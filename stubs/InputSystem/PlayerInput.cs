@@ -14,8 +14,7 @@ namespace UnityEngine.InputSystem
             Engine.Resetting += () => s_All.Clear();
         }
 
-        private readonly Dictionary<string, (InputAction action, UnityEvent<InputAction.CallbackContext> evt)> _events =
-            new Dictionary<string, (InputAction, UnityEvent<InputAction.CallbackContext>)>();
+        private readonly Dictionary<string, UnityEvent<InputAction.CallbackContext>> _events = new();
 
         private void Awake()
         {
@@ -27,12 +26,11 @@ namespace UnityEngine.InputSystem
 
         public UnityEvent<InputAction.CallbackContext> GetActionEvent(string actionName)
         {
-            if (!_events.TryGetValue(actionName, out var entry))
+            if (!_events.TryGetValue(actionName, out var actionEvent))
             {
-                entry = (new InputAction(actionName), new UnityEvent<InputAction.CallbackContext>());
-                _events[actionName] = entry;
+                _events[actionName] = actionEvent = new UnityEvent<InputAction.CallbackContext>();
             }
-            return entry.evt;
+            return actionEvent;
         }
 
         public static void SendPerformed<T>(string actionName, T value) where T : struct
@@ -59,9 +57,9 @@ namespace UnityEngine.InputSystem
                 {
                     continue;
                 }
-                if (input._events.TryGetValue(actionName, out var entry))
+                if (input._events.TryGetValue(actionName, out var actionEvent))
                 {
-                    entry.evt.Invoke(new InputAction.CallbackContext(entry.action, performed, value));
+                    actionEvent.Invoke(new InputAction.CallbackContext(performed, value));
                 }
             }
         }

@@ -15,6 +15,7 @@ namespace UnityEngine.UI
             set => m_Interactable = value;
         }
 
+        /// <summary>Its own flag and every enabled CanvasGroup on it and its parents must allow interaction.</summary>
         public virtual bool IsInteractable()
         {
             if (!m_Interactable)
@@ -23,22 +24,12 @@ namespace UnityEngine.UI
             }
             for (Transform t = transform; t != null; t = t.parent)
             {
-                bool stop = false;
                 foreach (CanvasGroup group in t.gameObject.GetComponents<CanvasGroup>())
                 {
-                    if (!group.enabled)
-                    {
-                        continue;
-                    }
-                    if (!group.interactable)
+                    if (group.enabled && !group.interactable)
                     {
                         return false;
                     }
-                    stop |= group.ignoreParentGroups;
-                }
-                if (stop)
-                {
-                    break;
                 }
             }
             return true;
@@ -86,8 +77,6 @@ namespace UnityEngine
     {
         [SerializeField] private float m_Alpha = 1f;
         [SerializeField] private bool m_Interactable = true;
-        [SerializeField] private bool m_BlocksRaycasts = true;
-        [SerializeField] private bool m_IgnoreParentGroups;
 
         public float alpha
         {
@@ -99,18 +88,6 @@ namespace UnityEngine
         {
             get => m_Interactable;
             set => m_Interactable = value;
-        }
-
-        public bool blocksRaycasts
-        {
-            get => m_BlocksRaycasts;
-            set => m_BlocksRaycasts = value;
-        }
-
-        public bool ignoreParentGroups
-        {
-            get => m_IgnoreParentGroups;
-            set => m_IgnoreParentGroups = value;
         }
     }
 }

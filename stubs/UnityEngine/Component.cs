@@ -65,10 +65,6 @@ namespace UnityEngine
             Engine.StopCoroutine(routine);
         }
 
-        public void StopAllCoroutines() => Engine.StopCoroutines(this);
-
         public void Invoke(string methodName, float time) => Engine.Invoke(this, methodName, time);
-
-        public void CancelInvoke() => Engine.CancelInvokes(this);
     }
 }

@@ -434,8 +434,6 @@ namespace UnityEngine.StandIn
         internal static void Invoke(MonoBehaviour owner, string methodName, float time) =>
             Invokes.Add(new PendingInvoke { owner = owner, method = methodName, at = ScaledTime + time });
 
-        internal static void CancelInvokes(MonoBehaviour owner) => Invokes.RemoveAll(i => i.owner == owner);
-
         private static void RunInvokes()
         {
             foreach (var invoke in Invokes.ToArray())

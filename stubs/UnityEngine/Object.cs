@@ -17,8 +17,6 @@ namespace UnityEngine
             set => _name = value;
         }
 
-        public int GetInstanceID() => _id;
-
         internal static bool IsNull(Object o) => ReferenceEquals(o, null) || o.destroyed;
 
         public static bool operator ==(Object a, Object b)
@@ -51,8 +49,6 @@ namespace UnityEngine
 
         public static T Instantiate<T>(T original, Vector3 position, Quaternion rotation, Transform parent) where T : Object =>
             (T)Cloner.Instantiate(original, parent, true, position, rotation);
-
-        public static Object Instantiate(Object original) => Cloner.Instantiate(original, null, false, default, default);
     }
 
     public class ScriptableObject : Object

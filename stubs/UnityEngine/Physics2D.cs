@@ -88,8 +88,6 @@ namespace UnityEngine
             IgnoredLayers[layer2, layer1] = ignore;
         }
 
-        public static bool GetIgnoreLayerCollision(int layer1, int layer2) => IgnoredLayers[layer1, layer2];
-
         private static IEnumerable<Collider2D> Colliders() =>
             Engine.LiveObjects().Where(go => go.IsLive).SelectMany(go => go.GetComponents<Collider2D>()).Where(c => c.enabled);
 

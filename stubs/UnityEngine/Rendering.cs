@@ -98,18 +98,11 @@ namespace UnityEngine
     public class SpriteMask : Renderer
     {
         [SerializeField] private int m_FrontSortingOrder;
-        [SerializeField] private int m_BackSortingOrder;
 
         public int frontSortingOrder
         {
             get => m_FrontSortingOrder;
             set => m_FrontSortingOrder = value;
-        }
-
-        public int backSortingOrder
-        {
-            get => m_BackSortingOrder;
-            set => m_BackSortingOrder = value;
         }
     }
 
@@ -139,8 +132,6 @@ namespace UnityEngine
             }
             m_Positions[index] = position;
         }
-
-        public Vector3 GetPosition(int index) => m_Positions[index];
     }
 
     /// <summary>Plays for its duration on scaled time; no particles are simulated.</summary>
@@ -173,16 +164,9 @@ namespace UnityEngine
 
     public class Camera : Behaviour
     {
-        [SerializeField] private bool m_Orthographic = true;
         [SerializeField] private float m_OrthographicSize = 5;
 
         public static Camera main => GameObject.FindGameObjectWithTag("MainCamera")?.GetComponent<Camera>();
-
-        public bool orthographic
-        {
-            get => m_Orthographic;
-            set => m_Orthographic = value;
-        }
 
         public float orthographicSize
         {
@@ -190,9 +174,9 @@ namespace UnityEngine
             set => m_OrthographicSize = value;
         }
 
-        public float aspect => (float)Screen.width / Screen.height;
-        public int pixelWidth => Screen.width;
-        public int pixelHeight => Screen.height;
+        public float aspect => (float)Engine.ScreenWidth / Engine.ScreenHeight;
+        private static int pixelWidth => Engine.ScreenWidth;
+        private static int pixelHeight => Engine.ScreenHeight;
 
         private Vector2 HalfSize => new(m_OrthographicSize * aspect, m_OrthographicSize);
 

@@ -11,7 +11,6 @@ namespace UnityEngine
         public static float unscaledDeltaTime => Engine.UnscaledDeltaTime;
         public static float time => (float)Engine.ScaledTime;
         public static float unscaledTime => (float)Engine.UnscaledTime;
-        public static int frameCount => Engine.FrameCount;
 
         public static float timeScale
         {
@@ -20,16 +19,8 @@ namespace UnityEngine
         }
     }
 
-    public static class Screen
-    {
-        public static int width => Engine.ScreenWidth;
-        public static int height => Engine.ScreenHeight;
-    }
-
     public static class Application
     {
-        public static bool isPlaying => true;
-
         /// <summary>Ends the host's frame loop.</summary>
         public static void Quit() => Engine.QuitRequested = true;
     }
@@ -37,15 +28,12 @@ namespace UnityEngine
     public static class Debug
     {
         public static void Log(object message) => Engine.Log.WriteLine(message);
-        public static void LogWarning(object message) => Engine.Log.WriteLine($"Warning: {message}");
         public static void LogError(object message) => Engine.Log.WriteLine($"Error: {message}");
-        public static void LogException(Exception exception) => Engine.LogException(exception);
     }
 
     public static class Resources
     {
         public static T Load<T>(string path) where T : Object => Engine.LoadResource(path) as T;
-        public static Object Load(string path) => Engine.LoadResource(path);
     }
 
     /// <summary>Editor drawing; there is no scene view here, so nothing is drawn.</summary>
@@ -73,8 +61,6 @@ namespace UnityEngine
         public static implicit operator LayerMask(int mask) => new() { m_Mask = mask };
 
         public static int NameToLayer(string layerName) => Array.IndexOf(Engine.LayerNames, layerName);
-
-        public static string LayerToName(int layer) => layer is >= 0 and < 32 ? Engine.LayerNames[layer] ?? "" : "";
 
         public static int GetMask(params string[] layerNames)
         {

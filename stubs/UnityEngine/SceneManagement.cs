@@ -8,15 +8,14 @@ namespace UnityEngine
     public class AsyncOperation : YieldInstruction
     {
         private Action<AsyncOperation> _completed;
-
-        public bool isDone { get; private set; }
+        private bool _isDone;
 
         /// <summary>Fires on a later frame, once the operation is done.</summary>
         public event Action<AsyncOperation> completed
         {
             add
             {
-                if (isDone) value(this);
+                if (_isDone) value(this);
                 else _completed += value;
             }
             remove => _completed -= value;
@@ -24,7 +23,7 @@ namespace UnityEngine
 
         internal void Complete()
         {
-            isDone = true;
+            _isDone = true;
             _completed?.Invoke(this);
         }
     }
@@ -46,7 +45,6 @@ namespace UnityEngine.SceneManagement
 
         public string name => data?.name;
         public bool isLoaded => data != null && data.loaded && !data.unloaded;
-        public bool IsValid() => data != null;
         public GameObject[] GetRootGameObjects() => data?.roots.ToArray() ?? Array.Empty<GameObject>();
     }
 
@@ -83,8 +81,6 @@ namespace UnityEngine.SceneManagement
             });
             return operation;
         }
-
-        public static Scene GetActiveScene() => new(Engine.ActiveScene);
 
         public static Scene GetSceneByName(string sceneName) => new(Engine.Scenes.FirstOrDefault(s => s.name == sceneName));
 
