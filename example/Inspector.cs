@@ -23,16 +23,6 @@ namespace GALBENO.Start
             throw new MissingFieldException(target.GetType().Name, field);
         }
 
-        public static T Get<T>(this object target, string field)
-        {
-            for (var type = target.GetType(); type != null; type = type.BaseType)
-            {
-                var info = type.GetField(field, Flags) ?? type.GetField($"<{field}>k__BackingField", Flags);
-                if (info != null) return (T)info.GetValue(target);
-            }
-            throw new MissingFieldException(target.GetType().Name, field);
-        }
-
         /// <summary>A new object under a parent (or at the root), with the given components.</summary>
         public static GameObject Make(string name, Transform parent, params Type[] components)
         {
