@@ -258,7 +258,6 @@ namespace UnityEngine.StandIn
         internal static void ScheduleDestroy(Object obj)
         {
             if (Object.IsNull(obj) || DestroyQueue.Contains(obj)) return;
-            if (obj is GameObject go) go.destroyPending = true;
             DestroyQueue.Add(obj);
         }
 

@@ -13,7 +13,6 @@ namespace UnityEngine
         internal bool activeSelfValue = true;
         /// <summary>The scene of a root object; null for objects the host made outside any scene (prefabs).</summary>
         internal SceneData rootScene;
-        internal bool destroyPending;
 
         public Transform transform { get; private set; }
         public string tag { get; set; } = "Untagged";
