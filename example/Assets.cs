@@ -99,7 +99,10 @@ namespace GALBENO.Start
                     ExplodeRadiusIncrease = 0.25f, BaseExplodeDamage = 2, ExplodeDamageIncrease = 1, ExtraTinyBubbleAmount = 0,
                     DamageMultiplier = 0
                 })
-                .Set("_projectileAttributes", new ProjectileAttribute { Speed = 1.5f, Trajectory = TrajectoryType.Straight, HomingRotateSpeed = 180 })
+                .Set("_projectileAttributes", new ProjectileAttribute
+                {
+                    Speed = 1.5f, Trajectory = TrajectoryType.Straight, HomingRotateSpeed = 180, UseMaxSpeed = true, MaxSpeed = 10
+                })
                 .Set("_enemyBulletLayer", (LayerMask)LayerMask.GetMask("EnemyBullet"))
                 .Set("_enemyLayer", (LayerMask)LayerMask.GetMask("Enemy"))
                 .Set("_teleportBound", new Bounds(Vector3.zero, new Vector3(5.8f, 10.4f, 0)))

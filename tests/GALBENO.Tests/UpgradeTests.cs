@@ -33,6 +33,17 @@ namespace GALBENO.Tests
             game.Do("wait 0.1");
         }
 
+        /// <summary>How far a bubble that the player fires now flies in its first 0.2 s.</summary>
+        private static float BubbleFlight(Game game)
+        {
+            var earlier = Game.All<Bubble>();
+            game.Do("press ShootBubble", "release ShootBubble");
+            var bubble = Game.All<Bubble>().Except(earlier).Single();
+            var start = bubble.transform.position;
+            game.Do("wait 0.2");
+            return Vector3.Distance(start, bubble.transform.position);
+        }
+
         [Fact]
         public void A_defeated_enemy_drops_a_pair_whose_upgrade_the_player_collects_once()
         {
@@ -95,6 +106,7 @@ namespace GALBENO.Tests
         public void Each_upgrade_changes_what_it_names(UpgradeType type, float expected, string shown)
         {
             var (game, _) = DefeatGrunt(type);
+            var flightBefore = type is UpgradeType.BubbleSpeedUp or UpgradeType.BubbleSpeedDown ? BubbleFlight(game) : 0;
             game.Do("wait 1.1");
             Touch(game, Game.All<Upgrade>()[0]);
             Assert.Contains(shown, game.Do("wait 0.3", "show"));
@@ -108,6 +120,11 @@ namespace GALBENO.Tests
                 game.Do("press ShootBullet");
                 Assert.Equal(expected, Game.All<Bullet>().Count(bullet => bullet.CompareTag("PlayerBullet")));
             }
+            else if (flightBefore > 0)
+            {
+                var flightAfter = BubbleFlight(game);
+                Assert.True(expected > 0 ? flightAfter > flightBefore + 0.1f : flightAfter < flightBefore - 0.1f);
+            }
             else
             {
                 game.Do("press ShootBubble");
@@ -117,8 +134,7 @@ namespace GALBENO.Tests
                 {
                     UpgradeType.BubbleCapacityUp => attributes.BulletCapacity,
                     UpgradeType.BubbleSizeUp => bubble.transform.localScale.x,
-                    UpgradeType.TinyBubbleUp => attributes.ExtraTinyBubbleAmount,
-                    _ => attributes.SpeedMultiplier
+                    _ => attributes.ExtraTinyBubbleAmount
                 }, 3);
             }
         }
