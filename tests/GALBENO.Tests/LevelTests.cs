@@ -125,5 +125,22 @@ namespace GALBENO.Tests
             Assert.Equal(new[] { "Empty(Clone)", "Nulls(Clone)", "Level 1(Clone)" }, Levels(game));
             Assert.Equal(new[] { "GruntL" }, Active());
         }
+
+        [Fact]
+        public void A_wave_with_nothing_in_it_ends_after_its_pre_and_post_time()
+        {
+            var game = new Game();
+            var levels = (List<LevelController>)typeof(BattleManager).GetField("_levels", Private).GetValue(game.Battle);
+            var bare = new GameObject("Bare", typeof(LevelController)).GetComponent<LevelController>();
+            var wave = new GameObject("Bare wave", typeof(WaveGroup));
+            wave.transform.SetParent(bare.transform);
+            typeof(LevelController).GetField("_waves", Private).SetValue(bare, new List<WaveGroup> { wave.GetComponent<WaveGroup>() });
+            levels.Insert(0, bare);
+
+            game.Do("click Start", "wait 1.95");
+            Assert.Equal(new[] { "Bare(Clone)" }, Levels(game));
+            game.Do("wait 0.1");
+            Assert.Equal(new[] { "Bare(Clone)", "Level 1(Clone)" }, Levels(game));
+        }
     }
 }

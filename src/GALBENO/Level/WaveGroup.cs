@@ -84,7 +84,7 @@ namespace GALBENO.Level
                 }
             }
             
-            if (!_waitForFinish)
+            if (!_waitForFinish || _waveComponents.Count == 0)
             {
                 Invoke(nameof(WaveFinish), _postWaveTime);
             }
