@@ -1,6 +1,7 @@
 using System.Linq;
 using GALBENO.Enemy;
 using GALBENO.Pickups;
+using GALBENO.Utils;
 using NodeCanvas.BehaviourTrees;
 using UnityEngine;
 using Xunit;
@@ -120,6 +121,25 @@ namespace GALBENO.Tests
             Assert.False(gruntR);
             game.Do("wait 1.6");
             Assert.Contains(Game.All<EnemyController>(), e => e.name == "Swooper");
+        }
+
+        private class EnemyPool : MonoObjectPool<EnemyController> { }
+
+        [Fact]
+        public void A_defeated_enemy_released_to_its_pool_can_be_hit_when_a_wave_starts_it_again()
+        {
+            var game = new Game(started: true);
+            game.Do("wait 1.1");
+            var grunt = Named("GruntL");
+            grunt.SetPool(new GameObject("EnemyPool", typeof(EnemyPool)).GetComponent<EnemyPool>());
+            grunt.Hit(3);
+            game.Do("wait 0.55");
+            Assert.True(grunt);
+            Assert.False(grunt.gameObject.activeSelf);
+
+            grunt.OnWaveStart(null);
+            Assert.True(grunt.IsAlive);
+            Assert.True(grunt.GetComponent<Collider2D>().enabled);
         }
     }
 }

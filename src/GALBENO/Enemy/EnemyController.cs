@@ -175,6 +175,7 @@ namespace GALBENO.Enemy
         public void ActivateEnemy()
         {
             _hpBar?.Display();
+            _collider.enabled = true;
             if (!TryStartLife(0))
             {
                 Debug.LogError("Failed to activate enemy " + gameObject.name);
@@ -298,7 +299,7 @@ namespace GALBENO.Enemy
             _clearCallback = clearCallback;
 
             // A destroyed object reports its wave as cleared at once instead of being activated.
-            if (!gameObject)
+            if (!this)
             {
                 clearCallback?.Invoke();
                 return;
