@@ -104,6 +104,14 @@ namespace UnityEngine
             get => m_FrontSortingOrder;
             set => m_FrontSortingOrder = value;
         }
+
+        [SerializeField] private int m_BackSortingOrder;
+
+        public int backSortingOrder
+        {
+            get => m_BackSortingOrder;
+            set => m_BackSortingOrder = value;
+        }
     }
 
     public class LineRenderer : Renderer

@@ -23,9 +23,10 @@ namespace GALBENO.Projectile
                 r.sortingOrder = BubbleMaskIndex;
             }
 
-            // The mask's front order sits one below the renderers, so only those renderers fall
-            // inside its range.
-            mask.frontSortingOrder = BubbleMaskIndex - 1;
+            // The mask's range ends at the renderers' order and begins one below it, so only those
+            // renderers fall inside its range.
+            mask.frontSortingOrder = BubbleMaskIndex;
+            mask.backSortingOrder = BubbleMaskIndex - 1;
             BubbleMaskIndex++;
         }
     }
