@@ -19,6 +19,10 @@ namespace GALBENO.Tests
         private static string[] Levels(Game game) =>
             game.Battle.GetComponentsInChildren<LevelController>(true).Select(level => level.name).ToArray();
 
+        /// <summary>The battle's list of levels to instantiate, in order.</summary>
+        private static List<LevelController> LevelPrefabs(Game game) =>
+            (List<LevelController>)typeof(BattleManager).GetField("_levels", Private).GetValue(game.Battle);
+
         private static void DefeatAll()
         {
             foreach (var enemy in Game.All<EnemyController>().Where(enemy => enemy.IsAlive))
@@ -98,7 +102,7 @@ namespace GALBENO.Tests
         public void After_the_clear_rubbing_never_runs_out_but_stops_once_the_score_is_spent()
         {
             var game = new Game();
-            ((List<LevelController>)typeof(BattleManager).GetField("_levels", Private).GetValue(game.Battle)).Clear();
+            LevelPrefabs(game).Clear();
             game.Do("click Start", "wait 0.1");
             Assert.True(game.Battle.IsClear);
             game.Battle.CurrentScore = 550;
@@ -113,7 +117,7 @@ namespace GALBENO.Tests
         public void Levels_that_clear_at_once_chain_to_the_next_level()
         {
             var game = new Game();
-            var levels = (List<LevelController>)typeof(BattleManager).GetField("_levels", Private).GetValue(game.Battle);
+            var levels = LevelPrefabs(game);
             var waves = typeof(LevelController).GetField("_waves", Private);
             var empty = new GameObject("Empty", typeof(LevelController)).GetComponent<LevelController>();
             waves.SetValue(empty, new List<WaveGroup>());
@@ -130,7 +134,7 @@ namespace GALBENO.Tests
         public void A_wave_with_nothing_in_it_ends_after_its_pre_and_post_time()
         {
             var game = new Game();
-            var levels = (List<LevelController>)typeof(BattleManager).GetField("_levels", Private).GetValue(game.Battle);
+            var levels = LevelPrefabs(game);
             var bare = new GameObject("Bare", typeof(LevelController)).GetComponent<LevelController>();
             var wave = new GameObject("Bare wave", typeof(WaveGroup));
             wave.transform.SetParent(bare.transform);
