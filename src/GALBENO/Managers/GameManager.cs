@@ -24,12 +24,12 @@ namespace GALBENO.Managers
             SceneManager.LoadScene(BattleScene.SceneName, LoadSceneMode.Additive);
         }
 
-        public void LoadScene(SceneAsset toUnload, SceneAsset toLoad, Action loadFinishCallback, Action transitionFinsihCallback)
+        public void LoadScene(SceneAsset toUnload, SceneAsset toLoad, Action loadFinishCallback, Action transitionFinishCallback)
         {
-            LoadScene(toUnload.SceneName, toLoad, loadFinishCallback, transitionFinsihCallback);
+            LoadScene(toUnload.SceneName, toLoad, loadFinishCallback, transitionFinishCallback);
         }
 
-        public void LoadScene(string toUnload, SceneAsset toLoad, Action loadFinishCallback, Action transitionFinsihCallback)
+        public void LoadScene(string toUnload, SceneAsset toLoad, Action loadFinishCallback, Action transitionFinishCallback)
         {
             // The unload begins only once the transition has covered the screen, and the next
             // scene is loaded only after the old one is fully unloaded.
@@ -43,7 +43,7 @@ namespace GALBENO.Managers
                             // The transition finishes before the load callback runs, so
                             // loadFinishCallback is invoked while the transition is still playing
                             // out.
-                            Transition.FinishTransition(transitionFinsihCallback);
+                            Transition.FinishTransition(transitionFinishCallback);
                             loadFinishCallback?.Invoke();
                         };
                 };
