@@ -63,7 +63,7 @@ namespace GALBENO.Projectile
             var velByBubble = _targetBubble.transform.right * _targetBubble.ProjectileAttributes.Speed;
             _bubbleHomingVelocity = Vector2.SmoothDamp(
                 _bubbleHomingVelocity,
-                (Vector2)(dirToBubble * _bubbleHomingSpeed + velByBubble),
+                dirToBubble * _bubbleHomingSpeed + velByBubble,
                 ref _bubbleHomingAcc,
                 _bubbleHomingSmoothTime);
             transform.Translate(_bubbleHomingVelocity * Time.deltaTime, Space.World);

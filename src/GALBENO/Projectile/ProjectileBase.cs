@@ -138,7 +138,7 @@ namespace GALBENO.Projectile
                     {
                         // An override direction wins over the target. If the target is destroyed
                         // and there is no override, this line throws.
-                        var dirToTarget = _homingDirectionOverride ?? (Vector2)(_homingTarget.position - transform.position);
+                        var dirToTarget = _homingDirectionOverride ?? _homingTarget.position - transform.position;
                         var angle = Vector2.SignedAngle(transform.right, dirToTarget);
                         // Limits the turn each frame. For example, 180°/s at 60 fps allows a 3°
                         // turn.

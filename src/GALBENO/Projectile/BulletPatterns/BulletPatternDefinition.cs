@@ -34,7 +34,7 @@ namespace GALBENO.Projectile.BulletPatterns
                     if (_useAnchorDirection)
                     {
                         // The anchor direction overrides any direction the pattern passes in.
-                        direction = (Vector3)anchor.right;
+                        direction = anchor.right;
                     }
 
                     if (direction == null)
@@ -46,7 +46,7 @@ namespace GALBENO.Projectile.BulletPatterns
                         }
                         else
                         {
-                            direction = (Vector3)_defaultDirection;
+                            direction = _defaultDirection;
                         }
                     }
 
@@ -64,7 +64,7 @@ namespace GALBENO.Projectile.BulletPatterns
                     {
                         // The offset is applied in the projectile's rotated frame, so it turns
                         // with the aim direction.
-                        projectile.transform.Translate((Vector2)offset.Value, Space.Self);
+                        projectile.transform.Translate(offset.Value, Space.Self);
                     }
 
                     if (attribute != null)
