@@ -24,11 +24,11 @@ namespace GALBENO.BattleUI
         public void SetValue(float value, float maxValue)
         {
             // For example, 30 of 120 gives a fill of 0.25.
-            var f = value / maxValue;
-            if (!Mathf.Approximately(_fillImage.fillAmount, f))
+            var newFill = value / maxValue;
+            if (!Mathf.Approximately(_fillImage.fillAmount, newFill))
             {
                 _fillAnim?.Kill();
-                _fillAnim = _fillImage.DOFillAmount(f, _fillAnimTime);
+                _fillAnim = _fillImage.DOFillAmount(newFill, _fillAnimTime);
             }
         }
     }

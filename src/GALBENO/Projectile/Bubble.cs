@@ -323,8 +323,8 @@ namespace GALBENO.Projectile
                     testPoint = originPos - testOffset;
                 }
 
-                var dest = BattleManager.Instance.TinyBubblePool.Get(testPoint, Quaternion.identity);
-                dest.transform.right = Vector3.up;
+                var tinyBubble = BattleManager.Instance.TinyBubblePool.Get(testPoint, Quaternion.identity);
+                tinyBubble.transform.right = Vector3.up;
             }
         }
 
